@@ -47,5 +47,14 @@ namespace RemotingCli
             // Cleanup has run, so the runtime need not finalize this instance.
             System.GC.SuppressFinalize(this);
         }
+
+        private void O1llOO1(bool disposing)
+        {
+            if (this.isDisposed)
+                return;
+            if (disposing && this.httpChannel != null)
+                ChannelServices.UnregisterChannel(this.httpChannel);
+            this.isDisposed = true;
+        }
     }
 }

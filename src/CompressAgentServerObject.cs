@@ -1,0 +1,6 @@
+namespace ServerRemotingObject
+{
+    public class CompressAgentServerObject
+    {
+    }
+}

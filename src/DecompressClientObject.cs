@@ -1,0 +1,6 @@
+namespace ClientRemotingObject
+{
+    public class DecompressClientObject
+    {
+    }
+}
