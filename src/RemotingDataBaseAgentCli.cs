@@ -43,12 +43,12 @@ namespace RemotingCli
         /// </summary>
         public virtual void Dispose()
         {
-            this.O1llOO1(true);
+            this.Dispose(true);
             // Cleanup has run, so the runtime need not finalize this instance.
             System.GC.SuppressFinalize(this);
         }
 
-        private void O1llOO1(bool disposing)
+        private void Dispose(bool disposing)
         {
             if (this.isDisposed)
                 return;
